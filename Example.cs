@@ -7,8 +7,6 @@ var caster = new CombatUnit();
 List<CombatUnit> targets = [new() { Health = 80 }, new() { Health = 50 }, new() { Health = 0 }];
 Messenger.Listeners += eventType =>
 {
-    if (eventType != "AbilityDone")
-        return;
     foreach (var target in targets)
     {
         Console.Write($"{eventType}\tHealth {target.Health}");

@@ -32,7 +32,8 @@ public class DoubleStrike : Ability
                 bleedingBuff1.Percentage = BleedPercentage;
                 target.GainBuff(bleedingBuff1);
 
-                // A second, separate Bleeding instance, so each hit leaves two equal bleeds.
+                // Second strike, its own Bleeding.
+                DoAbility(caster, target);
                 var bleedingBuff2 = new Bleeding(caster, target, BleedDurationTurns);
                 bleedingBuff2.Percentage = BleedPercentage;
                 target.GainBuff(bleedingBuff2);
