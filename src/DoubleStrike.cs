@@ -11,8 +11,7 @@ public class DoubleStrike : Ability
     public override bool DoAbility(CombatUnit caster, CombatUnit target)
     {
         Debug.Log("DoubleStrike\tDoAbility");
-        float damageAmount = Damage;
-        target.TakeDamage(caster, damageAmount, false);
+        target.TakeDamage(caster, Damage, false);
 		return true;
     }
 
