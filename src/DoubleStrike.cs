@@ -12,7 +12,7 @@ public class DoubleStrike : Ability
     {
         Debug.Log("DoubleStrike\tDoAbility");
         target.TakeDamage(caster, Damage, false);
-		return true;
+        return true;
     }
 
     public override IEnumerator DoAnimation(CombatUnit caster, List<CombatUnit> targets)
